@@ -1,0 +1,10 @@
+using UnityEngine;
+
+public class MainMenu : MonoBehaviour {
+
+	public bool ignoreInput;
+
+	public void SetIgnoreInput(bool ignore){
+		ignoreInput = ignore;
+	}
+}
